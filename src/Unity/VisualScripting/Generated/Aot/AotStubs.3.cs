@@ -11,8 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// adding all three stubs. The names follow Namespace_Type_op_Name with dots turned into
     /// underscores, and each name must stay unique because every stub has the same empty signature.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Truth-test stub named for ClimbAbility. The method carries [Preserve] as well as the

@@ -10,8 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// invoker instantiations those graphs need. Nothing in the shown code calls these methods;
 	/// they only have to compile and survive stripping.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub repeats [Preserve] at method level so that the method, and the references

@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// the ahead-of-time compiler still sees every stub below, even though nothing here calls them.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub also carries Preserve because stripping works member by member. An
