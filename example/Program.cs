@@ -2,6 +2,7 @@
 // fields, sends them the engine's messages frame by frame and prints what each script did.
 using System;
 using UnityEngine;
+using UnityEngine.UI;
 
 Time.deltaTime = 0.5f;
 
@@ -40,13 +41,17 @@ var keyObject = new GameObject { tag = "Key" };
 Collider keyCollider = keyObject.AddComponent<Collider>();
 Key key = keyObject.AddComponent<Key>();
 key.key = keyObject;
+Text hint = new GameObject().AddComponent<Text>();
+hint.enabled = false;
+key.text = hint;
 ItemPlayer items = player.AddComponent<ItemPlayer>();
 Func<string> count = () => $"Key {items.Key}";
 Stay(items, keyCollider, count, KeyCode.F);
 Stay(items, keyCollider, count, KeyCode.F);
 Stay(items, keyCollider, count);
 Stay(items, obstacleCollider, count, KeyCode.F);
-Func<string> taken = () => $"key object == null: {keyObject == null}";
+Func<string> taken = () => $"hint enabled: {hint.enabled}, key object == null: {keyObject == null}";
+Console.WriteLine($"Key: hint enabled before the player comes: {hint.enabled}");
 Stay(key, playerCollider, taken);
 Stay(key, obstacleCollider, taken, KeyCode.E);
 Stay(key, playerCollider, taken, KeyCode.E);

@@ -84,12 +84,19 @@ public class ScriptTests
         var keyObject = new GameObject { tag = "Key" };
         Key key = keyObject.AddComponent<Key>();
         key.key = keyObject;
+        key.text = new GameObject().AddComponent<Text>();
+        key.text.enabled = false;
         Collider player = NewCollider("Player");
         Stay(key, player, KeyCode.F);
+        Assert.True(key.text.enabled);
         Stay(key, NewCollider(), KeyCode.E);
         Assert.True(keyObject != null);
         Stay(key, player, KeyCode.E);
         Assert.True(keyObject == null);
+        Key withoutText = new GameObject().AddComponent<Key>();
+        withoutText.key = withoutText.gameObject;
+        Stay(withoutText, player, KeyCode.E);
+        Assert.True(withoutText.gameObject == null);
     }
 
     [Fact]
