@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Reflection;
 using Unity.VisualScripting.Generated.Aot;
 using UnityEngine.Scripting;
