@@ -71,10 +71,17 @@ LeverLevel3 level3 = NewLever<LeverLevel3>();
 level3.a_nim = NewDoor();
 Pull(level3, () => $"a_nim 3-2 {level3.a_nim.GetBool("3-2")}");
 
+// The frame that the keys go down in and the next, each a physics step (FixedUpdate, then the
+// trigger's stay) and then Update, as the engine runs them.
 void Stay(MonoBehaviour script, Collider other, Func<string> result, params KeyCode[] down)
 {
-    Input.keysDown = down;
-    script.gameObject.SendMessage("OnTriggerStay", other);
+    foreach (KeyCode[] frameKeys in new[] { down, new KeyCode[0] })
+    {
+        Input.keysDown = frameKeys;
+        script.gameObject.SendMessage("FixedUpdate");
+        script.gameObject.SendMessage("OnTriggerStay", other);
+        script.gameObject.SendMessage("Update");
+    }
     string keys = down.Length == 0 ? "no key" : string.Join(", ", down);
     Console.WriteLine($"{script.GetType().Name}: OnTriggerStay({other.tag}) with {keys} down: {result()}");
 }

@@ -8,11 +8,11 @@ public class DamageObstacle : MonoBehaviour
         // Reverses direction at either end, so it patrols z between -25 and 0.
         if(this.transform.position.z >= 0f)
         {
-            speed=  -speed;
+            speed=  -Mathf.Abs(speed);
         }
         if (this.transform.position.z <= -25f)
         {
-            speed = -speed;
+            speed = Mathf.Abs(speed);
         }
         Vector3 direction = new Vector3(0f, 0f, 1f);
         this.transform.position = this.transform.position + direction * Time.deltaTime * speed;

@@ -1,8 +1,9 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public class Key : MonoBehaviour
+public class Key : KeyPressTrigger
 {
+    protected override KeyCode pressKey => KeyCode.E;
     public Text text;
     public GameObject key;
     private void OnTriggerStay(Collider other)
@@ -12,7 +13,7 @@ public class Key : MonoBehaviour
             text.enabled = true;
         }
         // Removes the assigned key object, which may differ from this one.
-        if (other.tag == "Player" & Input.GetKeyDown(KeyCode.E))
+        if (other.tag == "Player" & keyPressed)
           {
             Destroy(key);
           }

@@ -2,8 +2,9 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 
-public class LeverLevel1 : MonoBehaviour
+public class LeverLevel1 : KeyPressTrigger
 {
+    protected override KeyCode pressKey => KeyCode.E;
     public GameObject lever;
     public Animator anim;
     List<Animator> animator = new List<Animator>();
@@ -21,7 +22,7 @@ public class LeverLevel1 : MonoBehaviour
     private void OnTriggerStay(Collider other)
     {
         // Flags are only set, never cleared, so pulling again changes nothing.
-        if(other.tag == "Player" & Input.GetKeyDown(KeyCode.E))
+        if(other.tag == "Player" & keyPressed)
         {
             anim.SetBool("LeverUp", true);
             a_nim.SetBool("IsOpen", false);

@@ -1,8 +1,9 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-public class LeverLevel2 : MonoBehaviour
+public class LeverLevel2 : KeyPressTrigger
 {
+    protected override KeyCode pressKey => KeyCode.E;
     public GameObject lever;
     public Animator anim;
     List<Animator> animator = new List<Animator>();
@@ -18,7 +19,7 @@ public class LeverLevel2 : MonoBehaviour
     }
     private void OnTriggerStay(Collider other)
     {
-        if (other.tag == "Player" & Input.GetKeyDown(KeyCode.E))
+        if (other.tag == "Player" & keyPressed)
         {
             // Flags are only set here, so later presses change nothing.
             anim.SetBool("LeverUp", true);

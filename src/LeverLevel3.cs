@@ -1,8 +1,9 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-public class LeverLevel3 : MonoBehaviour
+public class LeverLevel3 : KeyPressTrigger
 {
+    protected override KeyCode pressKey => KeyCode.E;
     public GameObject lever;
     public Animator anim;
     List<Animator> animator = new List<Animator>();
@@ -17,7 +18,7 @@ public class LeverLevel3 : MonoBehaviour
     }
     private void OnTriggerStay(Collider other)
     {
-        if (other.tag == "Player" & Input.GetKeyDown(KeyCode.E))
+        if (other.tag == "Player" & keyPressed)
         {
             // Only sets flags, so repeat presses have no further effect.
             anim.SetBool("LeverUp", true);

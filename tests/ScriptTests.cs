@@ -6,10 +6,24 @@ public class ScriptTests
 {
     static Collider NewCollider(string tag = "Untagged") => new GameObject { tag = tag }.AddComponent<Collider>();
 
-    static void Stay(Component script, Collider other, params KeyCode[] down)
+    // A frame as the engine runs it: the keys that went down in it, its physics steps, each a
+    // FixedUpdate and then the trigger's stay, and last Update.
+    static void Frame(Component script, Collider other, int physicsSteps, params KeyCode[] down)
     {
         Input.keysDown = down;
-        script.gameObject.SendMessage("OnTriggerStay", other);
+        for (int step = 0; step < physicsSteps; step++)
+        {
+            script.gameObject.SendMessage("FixedUpdate");
+            script.gameObject.SendMessage("OnTriggerStay", other);
+        }
+        script.gameObject.SendMessage("Update");
+    }
+
+    // The frame that the keys go down in and the next, a physics step in each.
+    static void Stay(Component script, Collider other, params KeyCode[] down)
+    {
+        Frame(script, other, 1, down);
+        Frame(script, other, 1);
     }
 
     static T NewLever<T>() where T : MonoBehaviour, new()
@@ -72,10 +86,16 @@ public class ScriptTests
         Collider key = NewCollider("Key");
         Stay(items, key, KeyCode.F);
         Stay(items, key, KeyCode.F);
-        Stay(items, key);
         Stay(items, key, KeyCode.E);
         Stay(items, NewCollider(), KeyCode.F);
+        Stay(items, key);
         Assert.Equal(2f, items.Key);
+        Frame(items, key, 0, KeyCode.F);
+        Frame(items, key, 1);
+        Assert.Equal(3f, items.Key);
+        Frame(items, key, 2, KeyCode.F);
+        Frame(items, key, 2);
+        Assert.Equal(4f, items.Key);
     }
 
     [Fact]
@@ -91,7 +111,8 @@ public class ScriptTests
         Assert.True(key.text.enabled);
         Stay(key, NewCollider(), KeyCode.E);
         Assert.True(keyObject != null);
-        Stay(key, player, KeyCode.E);
+        Frame(key, player, 0, KeyCode.E);
+        Frame(key, player, 1);
         Assert.True(keyObject == null);
         Key withoutText = new GameObject().AddComponent<Key>();
         withoutText.key = withoutText.gameObject;
@@ -123,7 +144,8 @@ public class ScriptTests
         Assert.False(level1.anim_water1.GetBool("1-0") || level2.a_nim.GetBool("2-1") || level2.anim_cube.GetBool("moving") || level3.a_nim.GetBool("3-2"));
         foreach (MonoBehaviour level in levels)
         {
-            Stay(level, player, KeyCode.E);
+            Frame(level, player, 0, KeyCode.E);
+            Frame(level, player, 1);
         }
         Assert.All(levels, level => Assert.True(level.gameObject.GetComponent<Animator>().GetBool("LeverUp")));
         Assert.False(level1.a_nim.GetBool("IsOpen"));
