@@ -14,12 +14,12 @@ namespace Unity.VisualScripting.Generated.Aot {
             // for the operator call to bind; their values do not matter to what the build keeps.
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_2;
+            bool result;
             // The operator applied here is the one declared on UnityEngine.Object. Every component
             // named in this class inherits it, which is why each stub types its operands as the
             // base class rather than the component. With both operands at their null default,
             // Unity's equality yields true.
-            resultg__Object_unityEngine_Object_2 = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
+            result = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
             // The type arguments mirror the operator's own signature: two UnityEngine.Object
             // operands and a bool result. Naming this closed generic type in code lets the
             // ahead-of-time compiler generate it. A generic instantiation that never appears in
@@ -40,11 +40,11 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_InputSystem_UI_InputSystemUIInputModule_op_Inequality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_5;
+            bool result;
             // Under Unity's rules != is the negation of ==, so two null defaults give false.
             // Keeping == does not keep this operator, because op_Inequality is a separate static
             // method.
-            resultg__Object_unityEngine_Object_5 = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
+            result = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -56,11 +56,11 @@ namespace Unity.VisualScripting.Generated.Aot {
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_InputSystem_UI_MultiplayerEventSystem_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_8;
+            bool result;
             // The cast applies UnityEngine.Object's implicit bool conversion, the truth test a
             // graph uses to ask whether a reference is alive. For the null default it yields
             // false, as it does for a destroyed object.
-            resultg__Object_unityEngine_Object_8 = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
             // A conversion takes one operand, so this invoker has a single argument type before
             // the bool result, unlike the two-operand form used for == and !=.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -75,8 +75,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_InputSystem_UI_MultiplayerEventSystem_op_Equality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_10;
-            resultg__Object_unityEngine_Object_10 = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -89,8 +89,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_InputSystem_UI_MultiplayerEventSystem_op_Inequality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_13;
-            resultg__Object_unityEngine_Object_13 = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -102,8 +102,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_InputSystem_UI_TrackedDeviceRaycaster_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_16;
-            resultg__Object_unityEngine_Object_16 = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            bool result;
+            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -116,8 +116,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_InputSystem_UI_TrackedDeviceRaycaster_op_Equality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_18;
-            resultg__Object_unityEngine_Object_18 = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -130,8 +130,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_InputSystem_UI_TrackedDeviceRaycaster_op_Inequality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_21;
-            resultg__Object_unityEngine_Object_21 = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -142,8 +142,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_InputSystem_UI_VirtualMouseInput_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_24;
-            resultg__Object_unityEngine_Object_24 = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            bool result;
+            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -156,8 +156,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_InputSystem_UI_VirtualMouseInput_op_Equality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_26;
-            resultg__Object_unityEngine_Object_26 = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -170,8 +170,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_InputSystem_UI_VirtualMouseInput_op_Inequality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_29;
-            resultg__Object_unityEngine_Object_29 = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -183,8 +183,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_InputSystem_OnScreen_OnScreenButton_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_32;
-            resultg__Object_unityEngine_Object_32 = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            bool result;
+            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -197,8 +197,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_InputSystem_OnScreen_OnScreenButton_op_Equality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_34;
-            resultg__Object_unityEngine_Object_34 = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -210,8 +210,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_InputSystem_OnScreen_OnScreenButton_op_Inequality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_37;
-            resultg__Object_unityEngine_Object_37 = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -223,8 +223,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_InputSystem_OnScreen_OnScreenControl_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_40;
-            resultg__Object_unityEngine_Object_40 = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            bool result;
+            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -237,8 +237,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_InputSystem_OnScreen_OnScreenControl_op_Equality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_42;
-            resultg__Object_unityEngine_Object_42 = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -250,8 +250,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_InputSystem_OnScreen_OnScreenControl_op_Inequality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_45;
-            resultg__Object_unityEngine_Object_45 = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -262,8 +262,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_InputSystem_OnScreen_OnScreenStick_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_48;
-            resultg__Object_unityEngine_Object_48 = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            bool result;
+            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -276,8 +276,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_InputSystem_OnScreen_OnScreenStick_op_Equality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_50;
-            resultg__Object_unityEngine_Object_50 = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -290,8 +290,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_InputSystem_OnScreen_OnScreenStick_op_Inequality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_53;
-            resultg__Object_unityEngine_Object_53 = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -303,8 +303,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_InputSystem_EnhancedTouch_TouchSimulation_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_56;
-            resultg__Object_unityEngine_Object_56 = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            bool result;
+            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -317,8 +317,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_InputSystem_EnhancedTouch_TouchSimulation_op_Equality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_58;
-            resultg__Object_unityEngine_Object_58 = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -331,8 +331,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_InputSystem_EnhancedTouch_TouchSimulation_op_Inequality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_61;
-            resultg__Object_unityEngine_Object_61 = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -344,8 +344,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_StateGraphAsset_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_64;
-            resultg__Object_unityEngine_Object_64 = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            bool result;
+            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -358,8 +358,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void Unity_VisualScripting_StateGraphAsset_op_Equality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_66;
-            resultg__Object_unityEngine_Object_66 = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -372,8 +372,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void Unity_VisualScripting_StateGraphAsset_op_Inequality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_69;
-            resultg__Object_unityEngine_Object_69 = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -385,8 +385,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_StateMachine_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_72;
-            resultg__Object_unityEngine_Object_72 = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            bool result;
+            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -399,8 +399,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void Unity_VisualScripting_StateMachine_op_Equality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_74;
-            resultg__Object_unityEngine_Object_74 = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -412,8 +412,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void Unity_VisualScripting_StateMachine_op_Inequality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_77;
-            resultg__Object_unityEngine_Object_77 = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -424,8 +424,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineCameraOffset_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_80;
-            resultg__Object_unityEngine_Object_80 = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            bool result;
+            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -438,8 +438,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void CinemachineCameraOffset_op_Equality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_82;
-            resultg__Object_unityEngine_Object_82 = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -451,8 +451,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void CinemachineCameraOffset_op_Inequality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_85;
-            resultg__Object_unityEngine_Object_85 = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -464,8 +464,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineRecomposer_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_88;
-            resultg__Object_unityEngine_Object_88 = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            bool result;
+            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -477,8 +477,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void CinemachineRecomposer_op_Equality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_90;
-            resultg__Object_unityEngine_Object_90 = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -491,8 +491,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void CinemachineRecomposer_op_Inequality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_93;
-            resultg__Object_unityEngine_Object_93 = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -504,8 +504,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineTouchInputMapper_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_96;
-            resultg__Object_unityEngine_Object_96 = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            bool result;
+            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -518,8 +518,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void CinemachineTouchInputMapper_op_Equality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_98;
-            resultg__Object_unityEngine_Object_98 = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -532,8 +532,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void CinemachineTouchInputMapper_op_Inequality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_101;
-            resultg__Object_unityEngine_Object_101 = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -545,8 +545,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineShot_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_104;
-            resultg__Object_unityEngine_Object_104 = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            bool result;
+            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -558,8 +558,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void CinemachineShot_op_Equality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_106;
-            resultg__Object_unityEngine_Object_106 = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -572,8 +572,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void CinemachineShot_op_Inequality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_109;
-            resultg__Object_unityEngine_Object_109 = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -584,8 +584,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineTrack_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_112;
-            resultg__Object_unityEngine_Object_112 = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            bool result;
+            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -597,8 +597,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void CinemachineTrack_op_Equality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_114;
-            resultg__Object_unityEngine_Object_114 = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -610,8 +610,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void CinemachineTrack_op_Inequality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_117;
-            resultg__Object_unityEngine_Object_117 = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -623,8 +623,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_Cinemachine3rdPersonAim_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_120;
-            resultg__Object_unityEngine_Object_120 = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            bool result;
+            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -637,8 +637,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void Cinemachine_Cinemachine3rdPersonAim_op_Equality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_122;
-            resultg__Object_unityEngine_Object_122 = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -651,8 +651,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void Cinemachine_Cinemachine3rdPersonAim_op_Inequality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_125;
-            resultg__Object_unityEngine_Object_125 = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -664,8 +664,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineBlendListCamera_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_128;
-            resultg__Object_unityEngine_Object_128 = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            bool result;
+            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -678,8 +678,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void Cinemachine_CinemachineBlendListCamera_op_Equality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_130;
-            resultg__Object_unityEngine_Object_130 = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -691,8 +691,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void Cinemachine_CinemachineBlendListCamera_op_Inequality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_133;
-            resultg__Object_unityEngine_Object_133 = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -704,8 +704,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineBrain_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_136;
-            resultg__Object_unityEngine_Object_136 = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            bool result;
+            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -717,8 +717,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void Cinemachine_CinemachineBrain_op_Equality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_138;
-            resultg__Object_unityEngine_Object_138 = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -730,8 +730,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void Cinemachine_CinemachineBrain_op_Inequality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_141;
-            resultg__Object_unityEngine_Object_141 = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -742,8 +742,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineClearShot_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_144;
-            resultg__Object_unityEngine_Object_144 = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            bool result;
+            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -756,8 +756,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void Cinemachine_CinemachineClearShot_op_Equality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_146;
-            resultg__Object_unityEngine_Object_146 = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 == unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
@@ -770,8 +770,8 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void Cinemachine_CinemachineClearShot_op_Inequality() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg1 = default(UnityEngine.Object);
-            bool resultg__Object_unityEngine_Object_149;
-            resultg__Object_unityEngine_Object_149 = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
+            bool result;
+            result = unityEngine_Object_unityEngine_Object_Arg0 != unityEngine_Object_unityEngine_Object_Arg1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0, unityEngine_Object_unityEngine_Object_Arg1);
             invoker.Invoke(null);
