@@ -22,7 +22,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             // Using the conversion directly keeps the operator method itself. UnityEngine.Object's
             // bool conversion gives false for null and for a destroyed object, so n0 is false
             // here.
-            bool n0 = (bool)s0;
+            bool n0 = s0;
 
             // Closing the invoker over (UnityEngine.Object, Boolean) makes the build emit code for
             // that exact instantiation. The type arguments follow the operator's signature,
@@ -84,7 +84,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
             UnityEngine.Object s0 = null;
 
-            bool n0 = (bool)s0;
+            bool n0 = s0;
 
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             staticFunctionInvoker1.Invoke(null, s0);
@@ -125,7 +125,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
             UnityEngine.Object s0 = null;
 
-            bool n0 = (bool)s0;
+            bool n0 = s0;
 
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             staticFunctionInvoker1.Invoke(null, s0);
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
             UnityEngine.Object s0 = null;
 
-            bool n0 = (bool)s0;
+            bool n0 = s0;
 
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             staticFunctionInvoker1.Invoke(null, s0);
@@ -207,7 +207,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
             UnityEngine.Object s0 = null;
 
-            bool n0 = (bool)s0;
+            bool n0 = s0;
 
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             staticFunctionInvoker1.Invoke(null, s0);
@@ -248,7 +248,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
             UnityEngine.Object s0 = null;
 
-            bool n0 = (bool)s0;
+            bool n0 = s0;
 
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             staticFunctionInvoker1.Invoke(null, s0);
@@ -289,7 +289,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
             UnityEngine.Object s0 = null;
 
-            bool n0 = (bool)s0;
+            bool n0 = s0;
 
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             staticFunctionInvoker1.Invoke(null, s0);
@@ -330,7 +330,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
             UnityEngine.Object s0 = null;
 
-            bool n0 = (bool)s0;
+            bool n0 = s0;
 
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             staticFunctionInvoker1.Invoke(null, s0);
@@ -371,7 +371,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
             UnityEngine.Object s0 = null;
 
-            bool n0 = (bool)s0;
+            bool n0 = s0;
 
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             staticFunctionInvoker1.Invoke(null, s0);
@@ -412,7 +412,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
             UnityEngine.Object s0 = null;
 
-            bool n0 = (bool)s0;
+            bool n0 = s0;
 
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             staticFunctionInvoker1.Invoke(null, s0);
@@ -453,7 +453,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
             UnityEngine.Object s0 = null;
 
-            bool n0 = (bool)s0;
+            bool n0 = s0;
 
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             staticFunctionInvoker1.Invoke(null, s0);
@@ -494,7 +494,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
             UnityEngine.Object s0 = null;
 
-            bool n0 = (bool)s0;
+            bool n0 = s0;
 
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             staticFunctionInvoker1.Invoke(null, s0);
@@ -535,7 +535,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
             UnityEngine.Object s0 = null;
 
-            bool n0 = (bool)s0;
+            bool n0 = s0;
 
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             staticFunctionInvoker1.Invoke(null, s0);
@@ -576,7 +576,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
             UnityEngine.Object s0 = null;
 
-            bool n0 = (bool)s0;
+            bool n0 = s0;
 
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             staticFunctionInvoker1.Invoke(null, s0);
@@ -617,7 +617,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
             UnityEngine.Object s0 = null;
 
-            bool n0 = (bool)s0;
+            bool n0 = s0;
 
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             staticFunctionInvoker1.Invoke(null, s0);
@@ -658,7 +658,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
             UnityEngine.Object s0 = null;
 
-            bool n0 = (bool)s0;
+            bool n0 = s0;
 
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             staticFunctionInvoker1.Invoke(null, s0);
@@ -699,7 +699,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
             UnityEngine.Object s0 = null;
 
-            bool n0 = (bool)s0;
+            bool n0 = s0;
 
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             staticFunctionInvoker1.Invoke(null, s0);
@@ -740,7 +740,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
             UnityEngine.Object s0 = null;
 
-            bool n0 = (bool)s0;
+            bool n0 = s0;
 
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             staticFunctionInvoker1.Invoke(null, s0);
@@ -781,7 +781,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
             UnityEngine.Object s0 = null;
 
-            bool n0 = (bool)s0;
+            bool n0 = s0;
 
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> staticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             staticFunctionInvoker1.Invoke(null, s0);

@@ -57,10 +57,10 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_InputSystem_UI_MultiplayerEventSystem_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             bool result;
-            // The cast applies UnityEngine.Object's implicit bool conversion, the truth test a
+            // The assignment applies UnityEngine.Object's implicit bool conversion, the truth test a
             // graph uses to ask whether a reference is alive. For the null default it yields
             // false, as it does for a destroyed object.
-            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            result = unityEngine_Object_unityEngine_Object_Arg0;
             // A conversion takes one operand, so this invoker has a single argument type before
             // the bool result, unlike the two-operand form used for == and !=.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -103,7 +103,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_InputSystem_UI_TrackedDeviceRaycaster_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             bool result;
-            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            result = unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -143,7 +143,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_InputSystem_UI_VirtualMouseInput_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             bool result;
-            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            result = unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -184,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_InputSystem_OnScreen_OnScreenButton_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             bool result;
-            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            result = unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -224,7 +224,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_InputSystem_OnScreen_OnScreenControl_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             bool result;
-            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            result = unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -263,7 +263,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_InputSystem_OnScreen_OnScreenStick_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             bool result;
-            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            result = unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -297,14 +297,14 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null);
         }
         /// <summary>
-        /// This is the truth test for TouchSimulation. The cast is what references the op_Implicit
+        /// This is the truth test for TouchSimulation. The assignment is what references the op_Implicit
         /// conversion.
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_InputSystem_EnhancedTouch_TouchSimulation_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             bool result;
-            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            result = unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -345,7 +345,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void Unity_VisualScripting_StateGraphAsset_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             bool result;
-            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            result = unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void Unity_VisualScripting_StateMachine_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             bool result;
-            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            result = unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -425,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void CinemachineCameraOffset_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             bool result;
-            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            result = unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -465,7 +465,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void CinemachineRecomposer_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             bool result;
-            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            result = unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -498,14 +498,14 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null);
         }
         /// <summary>
-        /// This is the truth test for CinemachineTouchInputMapper. The cast references the
+        /// This is the truth test for CinemachineTouchInputMapper. The assignment references the
         /// inherited conversion.
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineTouchInputMapper_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             bool result;
-            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            result = unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -546,7 +546,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void CinemachineShot_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             bool result;
-            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            result = unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -585,7 +585,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void CinemachineTrack_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             bool result;
-            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            result = unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -624,7 +624,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void Cinemachine_Cinemachine3rdPersonAim_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             bool result;
-            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            result = unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -665,7 +665,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void Cinemachine_CinemachineBlendListCamera_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             bool result;
-            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            result = unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -705,7 +705,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void Cinemachine_CinemachineBrain_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             bool result;
-            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            result = unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);
@@ -743,7 +743,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void Cinemachine_CinemachineClearShot_op_Implicit() {
             UnityEngine.Object unityEngine_Object_unityEngine_Object_Arg0 = default(UnityEngine.Object);
             bool result;
-            result = (bool)unityEngine_Object_unityEngine_Object_Arg0;
+            result = unityEngine_Object_unityEngine_Object_Arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, unityEngine_Object_unityEngine_Object_Arg0);
             invoker.Invoke(null);

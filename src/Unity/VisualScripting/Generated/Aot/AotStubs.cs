@@ -17,10 +17,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DamageObstacle_op_Equality () 
 			{
-				// The null is cast to UnityEngine.Object so the comparison below binds to the
+				// The arguments are typed UnityEngine.Object so the comparison below binds to the
 				// engine's overloaded operator rather than to plain reference equality.
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	// The engine's equality also counts a destroyed object as equal to null. With both
 			 	// arguments null, as here, the result is true.
 			 	var result = arg0 == arg1;
@@ -42,8 +42,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DamageObstacle_op_Inequality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	// Inequality gets a stub of its own. Stripping keeps only what is referenced, so
 			 	// keeping == alone would not keep !=.
 			 	var result = arg0 != arg1;
@@ -58,7 +58,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void MouseLook_op_Implicit () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
 				// This assignment goes through UnityEngine.Object's implicit conversion to bool,
 				// which is false for null and for destroyed objects. With a null argument, as
 				// here, the result is false.
@@ -74,8 +74,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void MouseLook_op_Equality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 == arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -85,8 +85,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void MouseLook_op_Inequality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 != arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void Door_op_Implicit () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
 				bool result = arg0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0);
@@ -106,8 +106,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void Door_op_Equality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 == arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -117,8 +117,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void Door_op_Inequality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 != arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -128,7 +128,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void ItemPlayer_op_Implicit () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
 				bool result = arg0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0);
@@ -138,8 +138,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void ItemPlayer_op_Equality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 == arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -149,8 +149,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void ItemPlayer_op_Inequality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 != arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -160,7 +160,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void Lever_op_Implicit () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
 				bool result = arg0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0);
@@ -170,8 +170,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void Lever_op_Equality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 == arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -181,8 +181,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void Lever_op_Inequality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 != arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -192,7 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void Platform_op_Implicit () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
 				bool result = arg0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0);
@@ -202,8 +202,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void Platform_op_Equality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 == arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -213,8 +213,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void Platform_op_Inequality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 != arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -224,7 +224,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void PlayerActions_op_Implicit () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
 				bool result = arg0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0);
@@ -234,8 +234,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void PlayerActions_op_Equality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 == arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -245,8 +245,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void PlayerActions_op_Inequality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 != arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -256,7 +256,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void PlayerPlatform_op_Implicit () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
 				bool result = arg0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0);
@@ -266,8 +266,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void PlayerPlatform_op_Equality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 == arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -277,8 +277,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void PlayerPlatform_op_Inequality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 != arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -288,7 +288,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void Key_op_Implicit () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
 				bool result = arg0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0);
@@ -298,8 +298,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void Key_op_Equality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 == arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -309,8 +309,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void Key_op_Inequality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 != arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -325,7 +325,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void LeverLevel1_op_Implicit () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
 				bool result = arg0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0);
@@ -335,8 +335,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void LeverLevel1_op_Equality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 == arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -346,8 +346,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void LeverLevel1_op_Inequality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 != arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -357,7 +357,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void LeverLevel2_op_Implicit () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
 				bool result = arg0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0);
@@ -367,8 +367,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void LeverLevel2_op_Equality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 == arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -378,8 +378,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void LeverLevel2_op_Inequality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 != arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -389,7 +389,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void LeverLevel3_op_Implicit () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
 				bool result = arg0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0);
@@ -399,8 +399,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void LeverLevel3_op_Equality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 == arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -410,8 +410,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void LeverLevel3_op_Inequality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 != arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -425,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_AbilityScheduler_op_Implicit () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
 				bool result = arg0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0);
@@ -435,8 +435,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_AbilityScheduler_op_Equality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 == arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -446,8 +446,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_AbilityScheduler_op_Inequality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 != arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -457,7 +457,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_UI_HealthBarUI_op_Implicit () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
 				bool result = arg0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0);
@@ -467,8 +467,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_UI_HealthBarUI_op_Equality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 == arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -478,8 +478,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_UI_HealthBarUI_op_Inequality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 != arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -489,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_Tutorial_TutorialTrigger_op_Implicit () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
 				bool result = arg0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0);
@@ -499,8 +499,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_Tutorial_TutorialTrigger_op_Equality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 == arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -510,8 +510,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_Tutorial_TutorialTrigger_op_Inequality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 != arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -521,7 +521,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_Puzzle_DraggableObject_op_Implicit () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
 				bool result = arg0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0);
@@ -531,8 +531,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_Puzzle_DraggableObject_op_Equality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 == arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -542,8 +542,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_Puzzle_DraggableObject_op_Inequality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 != arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -553,7 +553,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_Puzzle_GrabTrigger_op_Implicit () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
 				bool result = arg0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0);
@@ -563,8 +563,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_Puzzle_GrabTrigger_op_Equality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 == arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -574,8 +574,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_Puzzle_GrabTrigger_op_Inequality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 != arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -585,7 +585,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_Mobile_MobileButton_op_Implicit () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
 				bool result = arg0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0);
@@ -595,8 +595,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_Mobile_MobileButton_op_Equality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 == arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -606,8 +606,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_Mobile_MobileButton_op_Inequality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 != arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -617,7 +617,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_Mobile_MobileJoystick_op_Implicit () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
 				bool result = arg0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0);
@@ -627,8 +627,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_Mobile_MobileJoystick_op_Equality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 == arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -638,8 +638,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_Mobile_MobileJoystick_op_Inequality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 != arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -649,7 +649,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_IK_IKScheduler_op_Implicit () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
 				bool result = arg0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0);
@@ -659,8 +659,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_IK_IKScheduler_op_Equality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 == arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);
@@ -670,8 +670,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			[Preserve]
 			public static void DiasGames_IK_IKScheduler_op_Inequality () 
 			{
-				UnityEngine.Object arg0 = (UnityEngine.Object ) null;
-				UnityEngine.Object arg1 = (UnityEngine.Object ) null;
+				UnityEngine.Object arg0 = null;
+				UnityEngine.Object arg1 = null;
 			 	var result = arg0 != arg1;
 				StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 				invoker.Invoke(default, arg0, arg1);

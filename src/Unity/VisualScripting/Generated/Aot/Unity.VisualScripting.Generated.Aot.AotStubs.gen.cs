@@ -24,10 +24,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			// the compiler binds the engine's operator. Its value plays no part in what gets
 			// compiled.
 			UnityEngine.Object obj0 = default(UnityEngine.Object);
-			// The explicit cast binds UnityEngine.Object's implicit bool operator, so native code
+			// Assigning to a bool binds UnityEngine.Object's implicit bool operator, so native code
 			// for the existence test is generated ahead of time. With a null operand it yields
 			// false, and the result is discarded.
-			bool val4 = (bool)obj0;
+			bool val4 = obj0;
 			// Naming the closed type StaticFunctionInvoker<UnityEngine.Object, bool> in source
 			// makes the ahead-of-time compiler emit code for that instantiation. Without it, a
 			// build that creates the instantiation only through reflection would find no compiled
@@ -84,7 +84,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		static public void TMPro_TMP_SubMesh_op_Implicit()
 		{
 			UnityEngine.Object obj910 = default(UnityEngine.Object);
-			bool val916 = (bool)obj910;
+			bool val916 = obj910;
 			var invoker921 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			var obj920 = invoker921.Invoke(default(object), obj910);
 			var val923 = invoker921.Invoke(default(object));
@@ -117,7 +117,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		static public void TMPro_TMP_SubMeshUI_op_Implicit()
 		{
 			UnityEngine.Object obj910 = default(UnityEngine.Object);
-			bool val916 = (bool)obj910;
+			bool val916 = obj910;
 			var invoker921 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			var obj920 = invoker921.Invoke(default(object), obj910);
 			var val923 = invoker921.Invoke(default(object));
@@ -150,7 +150,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		static public void TMPro_TMP_Text_op_Implicit()
 		{
 			UnityEngine.Object obj910 = default(UnityEngine.Object);
-			bool val916 = (bool)obj910;
+			bool val916 = obj910;
 			var invoker921 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			var obj920 = invoker921.Invoke(default(object), obj910);
 			var val923 = invoker921.Invoke(default(object));
@@ -187,7 +187,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		static public void TimelinePreferences_op_Implicit()
 		{
 			UnityEngine.Object obj924 = default(UnityEngine.Object);
-			bool val930 = (bool)obj924;
+			bool val930 = obj924;
 			var invoker935 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			var obj934 = invoker935.Invoke(default(object), obj924);
 			var val937 = invoker935.Invoke(default(object));
@@ -220,7 +220,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		static public void TimelineProjectSettings_op_Implicit()
 		{
 			UnityEngine.Object obj924 = default(UnityEngine.Object);
-			bool val930 = (bool)obj924;
+			bool val930 = obj924;
 			var invoker935 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			var obj934 = invoker935.Invoke(default(object), obj924);
 			var val937 = invoker935.Invoke(default(object));
@@ -253,7 +253,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		static public void Unity_VisualScripting_AnimatorMessageListener_op_Implicit()
 		{
 			UnityEngine.Object obj909 = default(UnityEngine.Object);
-			bool val915 = (bool)obj909;
+			bool val915 = obj909;
 			var invoker920 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			var obj919 = invoker920.Invoke(default(object), obj909);
 			var val922 = invoker920.Invoke(default(object));
@@ -286,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		static public void Unity_VisualScripting_LudiqBehaviour_op_Implicit()
 		{
 			UnityEngine.Object obj170 = default(UnityEngine.Object);
-			bool val176 = (bool)obj170;
+			bool val176 = obj170;
 			var invoker181 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			var obj180 = invoker181.Invoke(default(object), obj170);
 			var val183 = invoker181.Invoke(default(object));
@@ -321,7 +321,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		static public void Unity_VisualScripting_LudiqScriptableObject_op_Implicit()
 		{
 			UnityEngine.Object obj168 = default(UnityEngine.Object);
-			bool val174 = (bool)obj168;
+			bool val174 = obj168;
 			var invoker179 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			var obj178 = invoker179.Invoke(default(object), obj168);
 			var val181 = invoker179.Invoke(default(object));
@@ -355,7 +355,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		static public void Unity_VisualScripting_MacroScriptableObject_op_Implicit()
 		{
 			UnityEngine.Object obj167 = default(UnityEngine.Object);
-			bool val173 = (bool)obj167;
+			bool val173 = obj167;
 			var invoker178 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			var obj177 = invoker178.Invoke(default(object), obj167);
 			var val180 = invoker178.Invoke(default(object));
@@ -390,7 +390,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		static public void UnityEngine_UI_Button_op_Implicit()
 		{
 			UnityEngine.Object obj909 = default(UnityEngine.Object);
-			bool val915 = (bool)obj909;
+			bool val915 = obj909;
 			var invoker920 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			var obj919 = invoker920.Invoke(default(object), obj909);
 			var val922 = invoker920.Invoke(default(object));
@@ -423,7 +423,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		static public void UnityEngine_UI_Dropdown_op_Implicit()
 		{
 			UnityEngine.Object obj910 = default(UnityEngine.Object);
-			bool val916 = (bool)obj910;
+			bool val916 = obj910;
 			var invoker921 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			var obj920 = invoker921.Invoke(default(object), obj910);
 			var val923 = invoker921.Invoke(default(object));
@@ -455,7 +455,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		static public void UnityEngine_UI_Graphic_op_Implicit()
 		{
 			UnityEngine.Object obj909 = default(UnityEngine.Object);
-			bool val915 = (bool)obj909;
+			bool val915 = obj909;
 			var invoker920 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			var obj919 = invoker920.Invoke(default(object), obj909);
 			var val922 = invoker920.Invoke(default(object));
@@ -487,7 +487,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		static public void UnityEngine_UI_GraphicRaycaster_op_Implicit()
 		{
 			UnityEngine.Object obj909 = default(UnityEngine.Object);
-			bool val915 = (bool)obj909;
+			bool val915 = obj909;
 			var invoker920 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			var obj919 = invoker920.Invoke(default(object), obj909);
 			var val922 = invoker920.Invoke(default(object));
@@ -519,7 +519,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		static public void UnityEngine_UI_Image_op_Implicit()
 		{
 			UnityEngine.Object obj909 = default(UnityEngine.Object);
-			bool val915 = (bool)obj909;
+			bool val915 = obj909;
 			var invoker920 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			var obj919 = invoker920.Invoke(default(object), obj909);
 			var val922 = invoker920.Invoke(default(object));
@@ -551,7 +551,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		static public void UnityEngine_UI_InputField_op_Implicit()
 		{
 			UnityEngine.Object obj909 = default(UnityEngine.Object);
-			bool val915 = (bool)obj909;
+			bool val915 = obj909;
 			var invoker920 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			var obj919 = invoker920.Invoke(default(object), obj909);
 			var val922 = invoker920.Invoke(default(object));
@@ -586,7 +586,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The same rule holds as above: a null operand typed as UnityEngine.Object is enough
             // to bind the existence operator.
             UnityEngine.Object obj951 = default(UnityEngine.Object);
-            bool val957 = (bool)obj951;
+            bool val957 = obj951;
             var invoker962 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             var obj961 = invoker962.Invoke(default(object), obj951);
             var val964 = invoker962.Invoke(default(object));
@@ -619,7 +619,7 @@ namespace Unity.VisualScripting.Generated.Aot
         static public void UnityEngine_UI_CanvasScaler_op_Implicit()
         {
             UnityEngine.Object obj951 = default(UnityEngine.Object);
-            bool val957 = (bool)obj951;
+            bool val957 = obj951;
             var invoker962 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             var obj961 = invoker962.Invoke(default(object), obj951);
             var val964 = invoker962.Invoke(default(object));
@@ -651,7 +651,7 @@ namespace Unity.VisualScripting.Generated.Aot
         static public void UnityEngine_UI_ContentSizeFitter_op_Implicit()
         {
             UnityEngine.Object obj951 = default(UnityEngine.Object);
-            bool val957 = (bool)obj951;
+            bool val957 = obj951;
             var invoker962 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             var obj961 = invoker962.Invoke(default(object), obj951);
             var val964 = invoker962.Invoke(default(object));
@@ -683,7 +683,7 @@ namespace Unity.VisualScripting.Generated.Aot
         static public void UnityEngine_UI_GridLayoutGroup_op_Implicit()
         {
             UnityEngine.Object obj951 = default(UnityEngine.Object);
-            bool val957 = (bool)obj951;
+            bool val957 = obj951;
             var invoker962 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             var obj961 = invoker962.Invoke(default(object), obj951);
             var val964 = invoker962.Invoke(default(object));
