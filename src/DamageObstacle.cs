@@ -14,7 +14,6 @@ public class DamageObstacle : MonoBehaviour
         {
             speed = Mathf.Abs(speed);
         }
-        Vector3 direction = new Vector3(0f, 0f, 1f);
-        this.transform.position = this.transform.position + direction * Time.deltaTime * speed;
+        this.transform.position = this.transform.position + Vector3.forward * Time.deltaTime * speed;
     }
 }

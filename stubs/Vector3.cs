@@ -14,6 +14,8 @@ namespace UnityEngine
             this.z = z;
         }
 
+        public static Vector3 forward => new Vector3(0f, 0f, 1f);
+
         public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
 
         public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
